@@ -1,0 +1,19 @@
+namespace SOLNEMEX.Core.GatewayClient.Http.StorageBox;
+
+using System = global::System;
+
+[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+public class OpenCellCommand
+{
+    [System.Text.Json.Serialization.JsonPropertyName("bookingId")]
+    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    public long BookingId { get; set; }
+    
+    [System.Text.Json.Serialization.JsonPropertyName("cellId")]
+    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    public long CellId { get; set; }
+    
+    [System.Text.Json.Serialization.JsonPropertyName("guestId")]
+    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    public long GuestId { get; set; }
+}

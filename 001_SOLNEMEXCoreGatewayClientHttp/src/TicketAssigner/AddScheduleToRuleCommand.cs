@@ -1,0 +1,19 @@
+namespace SOLNEMEX.Core.GatewayClient.Http.TicketAssigner
+{
+    
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class AddScheduleToRuleCommand 
+    {
+        [System.Text.Json.Serialization.JsonPropertyName("scheduleId")]
+        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        public long ScheduleId { get; set; }
+    
+        [System.Text.Json.Serialization.JsonPropertyName("ruleId")]
+        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        public long RuleId { get; set; }
+    
+        public AddScheduleToRuleCommand() { }
+    }
+}

@@ -1,0 +1,22 @@
+namespace SOLNEMEX.Core.GatewayClient.Http.TicketAssigner
+{
+    
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class GetScheduleQuery 
+    {
+        [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
+        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        public long HotelId { get; set; }
+    
+        [System.Text.Json.Serialization.JsonPropertyName("ticketTypeId")]
+        public long? TicketTypeId { get; set; }
+    
+        [System.Text.Json.Serialization.JsonPropertyName("ticketGroupId")]
+        public long? TicketGroupId { get; set; }
+    
+        [System.Text.Json.Serialization.JsonPropertyName("now")]
+        public System.DateTime? Now { get; set; }
+    }
+}
