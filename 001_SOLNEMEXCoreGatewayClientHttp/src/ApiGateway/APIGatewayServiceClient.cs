@@ -8,7 +8,6 @@ using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Http;
 using System.CodeDom.Compiler;
-using SOLNEMEX.Core.Common.Contracts;
 
 namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 {

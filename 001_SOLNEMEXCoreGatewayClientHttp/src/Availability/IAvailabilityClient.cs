@@ -8,6 +8,7 @@ using SOLNEMEX.Core.GatewayClient.Exceptions;
 
 namespace SOLNEMEX.Core.GatewayClient.Http.Availability
 {
+    using AvailabilityDTO = SOLNEMEX.Core.GatewayClient.Http.DataWall.AvailabilityDTO;
     [GeneratedCode("NSwag", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public partial interface IAvailabilityClient
     {

@@ -8,6 +8,8 @@
 
 namespace SOLNEMEX.Core.GatewayClient.Http.Booking
 {
+    using BookingDTO = SOLNEMEX.Core.GatewayClient.Http.DataWall.BookingDTO;
+    using BookingGuestDTO = SOLNEMEX.Core.GatewayClient.Http.DataWall.BookingGuestDTO;
     using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
@@ -346,6 +348,9 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
 
 namespace SOLNEMEX.Core.GatewayClient.Http.Breakfast
 {
+    using HotelDTO = SOLNEMEX.Core.GatewayClient.Http.DataWall.HotelDTO;
+    using StockProductDTO = SOLNEMEX.Core.GatewayClient.Http.Stock.StockProductDTO;
+    using UpdateHotelCommand = SOLNEMEX.Core.GatewayClient.Http.Hotel.UpdateHotelCommand;
     using System = global::System;
     
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]

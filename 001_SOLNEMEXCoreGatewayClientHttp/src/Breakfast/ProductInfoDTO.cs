@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
-using SOLNEMEX.Core.GatewayClient.Http.Common;
 namespace SOLNEMEX.Core.GatewayClient.Http.Breakfast {
     /// <summary>
     /// Information about a product

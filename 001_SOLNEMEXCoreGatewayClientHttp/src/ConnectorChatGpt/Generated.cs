@@ -225,6 +225,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Counter
 
 namespace SOLNEMEX.Core.GatewayClient.Http.DataWall
 {
+    using SpaceStatus = SOLNEMEX.Core.GatewayClient.Http.Hotel.SpaceStatus;
     using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]

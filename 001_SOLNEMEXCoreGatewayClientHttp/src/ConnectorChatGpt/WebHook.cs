@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace SOLNEMEX.Core.GatewayClient.Http.ConnectorChatGpt
 {
+    using System = global::System;
+
     /// <summary>
     /// Generated from a JSON schema; changes made here by hand are lost when the model is
     /// regenerated, so edits belong in the schema.

@@ -213,3 +213,111 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Folio
 
     #pragma warning restore  1591
 }
+
+namespace SOLNEMEX.Core.GatewayClient.Http.Folio
+{
+    /// <summary>
+    /// Typed client for the folio service; GatewayClientBase handles the responses.
+    /// </summary>
+    public class FolioClient : GatewayClientBase, IFolioClient
+    {
+        public FolioClient(System.Net.Http.HttpClient httpClient)
+            : base(httpClient)
+        {
+        }
+
+        public virtual Task<ICollection<ChargesHistoryDTO>> Charge_GetHistoryByBookingIdsAsync(IEnumerable<long> bookingIds)
+            => Charge_GetHistoryByBookingIdsAsync(bookingIds, CancellationToken.None);
+
+        public virtual Task<ICollection<ChargesHistoryDTO>> Charge_GetHistoryByBookingIdsAsync(IEnumerable<long> bookingIds, CancellationToken cancellationToken)
+            => SendAsync<ICollection<ChargesHistoryDTO>>("GET", "folio-service/api/v1/Charge/GetHistoryByBookingIds", null, 200, cancellationToken, ("BookingIds", bookingIds));
+
+        public virtual Task<decimal> Charge_GetTotalAmountByOrderIdAsync(long orderId)
+            => Charge_GetTotalAmountByOrderIdAsync(orderId, CancellationToken.None);
+
+        public virtual Task<decimal> Charge_GetTotalAmountByOrderIdAsync(long orderId, CancellationToken cancellationToken)
+            => SendAsync<decimal>("GET", "folio-service/api/v1/Charge/GetTotalAmountByOrderId", null, 200, cancellationToken, ("OrderId", orderId));
+
+        public virtual Task<decimal> Charge_GetTotalAmountByOrderTypesAsync(long bookingId, IEnumerable<OrderType> orderTypes)
+            => Charge_GetTotalAmountByOrderTypesAsync(bookingId, orderTypes, CancellationToken.None);
+
+        public virtual Task<decimal> Charge_GetTotalAmountByOrderTypesAsync(long bookingId, IEnumerable<OrderType> orderTypes, CancellationToken cancellationToken)
+            => SendAsync<decimal>("GET", "folio-service/api/v1/Charge/GetTotalAmountByOrderTypes", null, 200, cancellationToken, ("BookingId", bookingId), ("OrderTypes", orderTypes));
+
+        public virtual Task Folio_CloseAsync(CloseFolioCommand body)
+            => Folio_CloseAsync(body, CancellationToken.None);
+
+        public virtual Task Folio_CloseAsync(CloseFolioCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "folio-service/api/v1/Folio/Close", body, 204, cancellationToken);
+
+        public virtual Task<FolioDTO> Folio_GetByBookingIdAsync(long bookingId)
+            => Folio_GetByBookingIdAsync(bookingId, CancellationToken.None);
+
+        public virtual Task<FolioDTO> Folio_GetByBookingIdAsync(long bookingId, CancellationToken cancellationToken)
+            => SendAsync<FolioDTO>("GET", "folio-service/api/v1/Folio/GetByBookingId", null, 200, cancellationToken, ("BookingId", bookingId));
+
+        public virtual Task<FolioDTO> Folio_GetByIdAsync(long folioId)
+            => Folio_GetByIdAsync(folioId, CancellationToken.None);
+
+        public virtual Task<FolioDTO> Folio_GetByIdAsync(long folioId, CancellationToken cancellationToken)
+            => SendAsync<FolioDTO>("GET", "folio-service/api/v1/Folio/GetById", null, 200, cancellationToken, ("FolioId", folioId));
+
+        public virtual Task<long> Payment_CreateAsync(CreatePaymentCommand body)
+            => Payment_CreateAsync(body, CancellationToken.None);
+
+        public virtual Task<long> Payment_CreateAsync(CreatePaymentCommand body, CancellationToken cancellationToken)
+            => SendAsync<long>("POST", "folio-service/api/v1/Payment/Create", body, 201, cancellationToken);
+
+        public virtual Task<PaymentDTO> Payment_GetByIdAsync(long paymentId)
+            => Payment_GetByIdAsync(paymentId, CancellationToken.None);
+
+        public virtual Task<PaymentDTO> Payment_GetByIdAsync(long paymentId, CancellationToken cancellationToken)
+            => SendAsync<PaymentDTO>("GET", "folio-service/api/v1/Payment/GetById", null, 200, cancellationToken, ("PaymentId", paymentId));
+
+        public virtual Task<ICollection<PaymentDTO>> Payment_GetByOrderIdAsync(long orderId)
+            => Payment_GetByOrderIdAsync(orderId, CancellationToken.None);
+
+        public virtual Task<ICollection<PaymentDTO>> Payment_GetByOrderIdAsync(long orderId, CancellationToken cancellationToken)
+            => SendAsync<ICollection<PaymentDTO>>("GET", "folio-service/api/v1/Payment/GetByOrderId", null, 200, cancellationToken, ("OrderId", orderId));
+
+        public virtual Task<ICollection<PaymentTypeDTO>> Payment_GetTypesAsync()
+            => Payment_GetTypesAsync(CancellationToken.None);
+
+        public virtual Task<ICollection<PaymentTypeDTO>> Payment_GetTypesAsync(CancellationToken cancellationToken)
+            => SendAsync<ICollection<PaymentTypeDTO>>("GET", "folio-service/api/v1/Payment/GetTypes", null, 200, cancellationToken);
+
+        public virtual Task<long> Payment_RepaymentAsync(RepaymentOrderCommand body)
+            => Payment_RepaymentAsync(body, CancellationToken.None);
+
+        public virtual Task<long> Payment_RepaymentAsync(RepaymentOrderCommand body, CancellationToken cancellationToken)
+            => SendAsync<long>("PUT", "folio-service/api/v1/Payment/Repayment", body, 200, cancellationToken);
+    }
+
+    public class ChargesHistoryDTO
+    {
+    }
+
+    public class CloseFolioCommand
+    {
+    }
+
+    public class CreatePaymentCommand
+    {
+    }
+
+    public class FolioDTO
+    {
+    }
+
+    public class PaymentDTO
+    {
+    }
+
+    public class PaymentTypeDTO
+    {
+    }
+
+    public class RepaymentOrderCommand
+    {
+    }
+}

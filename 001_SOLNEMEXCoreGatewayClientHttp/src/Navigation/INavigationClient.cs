@@ -1,6 +1,3 @@
-using SOLNEMEX.Core.Common.Contracts.Path;
-using SOLNEMEX.Core.Common.Contracts.Queries;
-using SOLNEMEX.Core.Common.Contracts.Requests;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Features;
 using Microsoft.Extensions.Configuration;

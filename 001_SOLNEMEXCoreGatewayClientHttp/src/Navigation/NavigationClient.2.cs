@@ -49,3 +49,63 @@ public class CreateNavigationOptionCommand
     [System.Text.Json.Serialization.JsonPropertyName("sortedIndex")]
     public int SortedIndex { get; set; }
 }
+
+public class AddColorsToHotelCommand
+{
+}
+
+public class ColorDTO
+{
+}
+
+public class ControllerDTO
+{
+}
+
+public class CreateColorCommand
+{
+}
+
+public class CreateControllerCommand
+{
+}
+
+public class CreateNavigationCommand
+{
+}
+
+public class DeleteColorCommand
+{
+}
+
+public class DeleteControllerCommand
+{
+}
+
+public class DeleteNavigationByHotelIdCommand
+{
+}
+
+public class DeleteNavigationCommand
+{
+}
+
+public class DeleteNavigationOptionCommand
+{
+}
+
+public class NavigationDTO
+{
+}
+
+public class RemoveColorsFromHotelCommand
+{
+}
+
+public class UpdateColorCommand
+{
+}
+
+public class UpdateControllerCommand
+{
+}

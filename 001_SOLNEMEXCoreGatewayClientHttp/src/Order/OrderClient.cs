@@ -1,6 +1,3 @@
-using SOLNEMEX.Core.Common.Contracts.Path;
-using SOLNEMEX.Core.Common.Contracts.Queries;
-using SOLNEMEX.Core.Common.Contracts.Requests;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Features;
 using Microsoft.Extensions.Configuration;
@@ -181,5 +178,169 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Order
 
         [System.Runtime.Serialization.EnumMember(Value = "System")]
         System = 11,
+    }
+}
+
+namespace SOLNEMEX.Core.GatewayClient.Http.Order
+{
+    /// <summary>
+    /// Typed client for the order service; GatewayClientBase handles the responses.
+    /// </summary>
+    public class OrderClient : GatewayClientBase, IOrderClient
+    {
+        public OrderClient(System.Net.Http.HttpClient httpClient)
+            : base(httpClient)
+        {
+        }
+
+        public virtual Task BreakfastDeliverySlot_ChooseAsync(ChooseBreakfastDeliverySlotCommand body)
+            => BreakfastDeliverySlot_ChooseAsync(body, CancellationToken.None);
+
+        public virtual Task BreakfastDeliverySlot_ChooseAsync(ChooseBreakfastDeliverySlotCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/BreakfastDeliverySlot/Choose", body, 204, cancellationToken);
+
+        public virtual Task<ICollection<DeliverySlotDTO>> BreakfastDeliverySlot_GetAvailableSlotsAsync(long hotelId, System.DateOnly date)
+            => BreakfastDeliverySlot_GetAvailableSlotsAsync(hotelId, date, CancellationToken.None);
+
+        public virtual Task<ICollection<DeliverySlotDTO>> BreakfastDeliverySlot_GetAvailableSlotsAsync(long hotelId, System.DateOnly date, CancellationToken cancellationToken)
+            => SendAsync<ICollection<DeliverySlotDTO>>("GET", "order-service/api/v1/BreakfastDeliverySlot/GetAvailableSlots", null, 200, cancellationToken, ("HotelId", hotelId), ("Date", date));
+
+        public virtual Task<BreakfastDeliveryOptionsDTO> BreakfastDeliverySlot_GetOptionsAsync(long hotelId)
+            => BreakfastDeliverySlot_GetOptionsAsync(hotelId, CancellationToken.None);
+
+        public virtual Task<BreakfastDeliveryOptionsDTO> BreakfastDeliverySlot_GetOptionsAsync(long hotelId, CancellationToken cancellationToken)
+            => SendAsync<BreakfastDeliveryOptionsDTO>("GET", "order-service/api/v1/BreakfastDeliverySlot/GetOptions", null, 200, cancellationToken, ("HotelId", hotelId));
+
+        public virtual Task BreakfastDeliverySlot_UpdateOptionsAsync(UpdateBreakfastDeliverySlotOptionsCommand body)
+            => BreakfastDeliverySlot_UpdateOptionsAsync(body, CancellationToken.None);
+
+        public virtual Task BreakfastDeliverySlot_UpdateOptionsAsync(UpdateBreakfastDeliverySlotOptionsCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/BreakfastDeliverySlot/UpdateOptions", body, 204, cancellationToken);
+
+        public virtual Task CleaningDeliverySlot_ChooseAsync(ChooseCleaningDeliverySlotCommand body)
+            => CleaningDeliverySlot_ChooseAsync(body, CancellationToken.None);
+
+        public virtual Task CleaningDeliverySlot_ChooseAsync(ChooseCleaningDeliverySlotCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/CleaningDeliverySlot/Choose", body, 204, cancellationToken);
+
+        public virtual Task<ICollection<DeliverySlotDTO>> CleaningDeliverySlot_GetAvailableSlotsAsync(long hotelId, System.DateOnly date)
+            => CleaningDeliverySlot_GetAvailableSlotsAsync(hotelId, date, CancellationToken.None);
+
+        public virtual Task<ICollection<DeliverySlotDTO>> CleaningDeliverySlot_GetAvailableSlotsAsync(long hotelId, System.DateOnly date, CancellationToken cancellationToken)
+            => SendAsync<ICollection<DeliverySlotDTO>>("GET", "order-service/api/v1/CleaningDeliverySlot/GetAvailableSlots", null, 200, cancellationToken, ("HotelId", hotelId), ("Date", date));
+
+        public virtual Task<DeliveryOptionsDTO> CleaningDeliverySlot_GetOptionsAsync(long hotelId)
+            => CleaningDeliverySlot_GetOptionsAsync(hotelId, CancellationToken.None);
+
+        public virtual Task<DeliveryOptionsDTO> CleaningDeliverySlot_GetOptionsAsync(long hotelId, CancellationToken cancellationToken)
+            => SendAsync<DeliveryOptionsDTO>("GET", "order-service/api/v1/CleaningDeliverySlot/GetOptions", null, 200, cancellationToken, ("HotelId", hotelId));
+
+        public virtual Task CleaningDeliverySlot_UpdateOptionsAsync(UpdateCleaningDeliverySlotOptionsCommand body)
+            => CleaningDeliverySlot_UpdateOptionsAsync(body, CancellationToken.None);
+
+        public virtual Task CleaningDeliverySlot_UpdateOptionsAsync(UpdateCleaningDeliverySlotOptionsCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/CleaningDeliverySlot/UpdateOptions", body, 204, cancellationToken);
+
+        public virtual Task Order_AcceptedAsync(AcceptedOrderCommand body)
+            => Order_AcceptedAsync(body, CancellationToken.None);
+
+        public virtual Task Order_AcceptedAsync(AcceptedOrderCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/Order/Accepted", body, 204, cancellationToken);
+
+        public virtual Task Order_CancelAsync(CancelOrderCommand body)
+            => Order_CancelAsync(body, CancellationToken.None);
+
+        public virtual Task Order_CancelAsync(CancelOrderCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/Order/Cancel", body, 204, cancellationToken);
+
+        public virtual Task Order_DeliveredAsync(DeliveredOrderCommand body)
+            => Order_DeliveredAsync(body, CancellationToken.None);
+
+        public virtual Task Order_DeliveredAsync(DeliveredOrderCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/Order/Delivered", body, 204, cancellationToken);
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetActualByGuestIdAsync(long guestId, IEnumerable<OrderType> types)
+            => Order_GetActualByGuestIdAsync(guestId, types, CancellationToken.None);
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetActualByGuestIdAsync(long guestId, IEnumerable<OrderType> types, CancellationToken cancellationToken)
+            => SendAsync<ICollection<OrderDTO>>("GET", "order-service/api/v1/Order/GetActualByGuestId", null, 200, cancellationToken, ("GuestId", guestId), ("Types", types));
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetByBookingIdAsync(long bookingId, bool isActual)
+            => Order_GetByBookingIdAsync(bookingId, isActual, CancellationToken.None);
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetByBookingIdAsync(long bookingId, bool isActual, CancellationToken cancellationToken)
+            => SendAsync<ICollection<OrderDTO>>("GET", "order-service/api/v1/Order/GetByBookingId", null, 200, cancellationToken, ("BookingId", bookingId), ("IsActual", isActual));
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetByFilterAsync(GetOrdersByFilterQuery body)
+            => Order_GetByFilterAsync(body, CancellationToken.None);
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetByFilterAsync(GetOrdersByFilterQuery body, CancellationToken cancellationToken)
+            => SendAsync<ICollection<OrderDTO>>("PUT", "order-service/api/v1/Order/GetByFilter", body, 200, cancellationToken);
+
+        public virtual Task<OrderDTO> Order_GetByIdAsync(long orderId)
+            => Order_GetByIdAsync(orderId, CancellationToken.None);
+
+        public virtual Task<OrderDTO> Order_GetByIdAsync(long orderId, CancellationToken cancellationToken)
+            => SendAsync<OrderDTO>("GET", "order-service/api/v1/Order/GetById", null, 200, cancellationToken, ("OrderId", orderId));
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetChildAsync(long orderId)
+            => Order_GetChildAsync(orderId, CancellationToken.None);
+
+        public virtual Task<ICollection<OrderDTO>> Order_GetChildAsync(long orderId, CancellationToken cancellationToken)
+            => SendAsync<ICollection<OrderDTO>>("GET", "order-service/api/v1/Order/GetChild", null, 200, cancellationToken, ("OrderId", orderId));
+
+        public virtual Task<OrderDTO> Order_GetParentAsync(long orderId)
+            => Order_GetParentAsync(orderId, CancellationToken.None);
+
+        public virtual Task<OrderDTO> Order_GetParentAsync(long orderId, CancellationToken cancellationToken)
+            => SendAsync<OrderDTO>("GET", "order-service/api/v1/Order/GetParent", null, 200, cancellationToken, ("OrderId", orderId));
+
+        public virtual Task<ProcessDTO> Order_LinkAsync(LinkOrdersCommand body)
+            => Order_LinkAsync(body, CancellationToken.None);
+
+        public virtual Task<ProcessDTO> Order_LinkAsync(LinkOrdersCommand body, CancellationToken cancellationToken)
+            => SendAsync<ProcessDTO>("PUT", "order-service/api/v1/Order/Link", body, 200, cancellationToken);
+
+        public virtual Task Order_OnDeliveryAsync(OnDeliveryOrderCommand body)
+            => Order_OnDeliveryAsync(body, CancellationToken.None);
+
+        public virtual Task Order_OnDeliveryAsync(OnDeliveryOrderCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "order-service/api/v1/Order/OnDelivery", body, 204, cancellationToken);
+    }
+
+    public class AcceptedOrderCommand
+    {
+    }
+
+    public class CancelOrderCommand
+    {
+    }
+
+    public class ChooseBreakfastDeliverySlotCommand
+    {
+    }
+
+    public class ChooseCleaningDeliverySlotCommand
+    {
+    }
+
+    public class DeliveredOrderCommand
+    {
+    }
+
+    public class DeliverySlotDTO
+    {
+    }
+
+    public class LinkOrdersCommand
+    {
+    }
+
+    public class OnDeliveryOrderCommand
+    {
+    }
+
+    public class ProcessDTO
+    {
     }
 }

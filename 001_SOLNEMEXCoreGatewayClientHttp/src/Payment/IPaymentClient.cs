@@ -1,6 +1,3 @@
-using SOLNEMEX.Core.Common.Contracts.Path;
-using SOLNEMEX.Core.Common.Contracts.Queries;
-using SOLNEMEX.Core.Common.Contracts.Requests;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Features;
 using Microsoft.Extensions.Configuration;
@@ -15,6 +12,7 @@ using System.Text.Json;
 
 namespace SOLNEMEX.Core.GatewayClient.Http.Payment
 {
+    using HotelDTO = SOLNEMEX.Core.GatewayClient.Http.DataWall.HotelDTO;
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IPaymentClient
     {

@@ -1,5 +1,6 @@
 namespace SOLNEMEX.Core.GatewayClient.Http.Pms
 {
+    using CreateHotelCommand = SOLNEMEX.Core.GatewayClient.Http.Hotel.CreateHotelCommand;
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IPmsClient
     {

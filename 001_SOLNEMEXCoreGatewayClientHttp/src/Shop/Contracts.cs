@@ -1,4 +1,5 @@
 namespace SOLNEMEX.Core.GatewayClient.Http.Shop {
+    using ProductInfoDTO = SOLNEMEX.Core.GatewayClient.Http.Breakfast.ProductInfoDTO;
 
 #pragma warning disable // Disable all warnings
 

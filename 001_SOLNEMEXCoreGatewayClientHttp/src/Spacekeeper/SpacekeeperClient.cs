@@ -1,8 +1,8 @@
-using System = global::System;
-
 namespace SOLNEMEX.Core.GatewayClient.Http.Spacekeeper
 {
-    public partial class SpacekeeperClient : ISpacekeeperClient
+    using System = global::System;
+
+    public partial class SpacekeeperClient : GatewayClientBase, ISpacekeeperClient
     {
         /// <param name="cancellationToken">A cancellation token that can be used by other objects or threads to receive notice of cancellation.</param>
         /// <returns>Данные списка тикетов успешно получены.</returns>

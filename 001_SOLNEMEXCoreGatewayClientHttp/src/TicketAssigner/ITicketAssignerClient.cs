@@ -1,4 +1,3 @@
-using SOLNEMEX.Core.Common.Contracts.TicketAssigner;
 using System.CodeDom.Compiler;
 
 #pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended." when an DTO base class has also Is* properties

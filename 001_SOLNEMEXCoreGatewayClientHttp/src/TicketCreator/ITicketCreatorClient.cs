@@ -1,4 +1,3 @@
-using SOLNEMEX.Core.Common.Contracts.TicketCreator;
 using System.CodeDom.Compiler;
 
 #pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended." when an DTO base class has also Is* properties
@@ -13,6 +12,8 @@ using System.CodeDom.Compiler;
 
 namespace SOLNEMEX.Core.GatewayClient.Http.TicketCreator
 {
+    using CreateRuleCommand = SOLNEMEX.Core.GatewayClient.Http.TicketAssigner.CreateRuleCommand;
+    using RuleDTO = SOLNEMEX.Core.GatewayClient.Http.TicketAssigner.RuleDTO;
     [GeneratedCode("NSwag", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public partial interface ITicketCreatorClient
     {

@@ -9,6 +9,7 @@ using SOLNEMEX.Core.GatewayClient.Http.Booking;
 using SOLNEMEX.Core.GatewayClient.Http.Breakfast;
 using SOLNEMEX.Core.GatewayClient.Http.Chat2Desk;
 using SOLNEMEX.Core.GatewayClient.Http.Concierge;
+using SOLNEMEX.Core.GatewayClient.Http.ConnectorChatGpt;
 using SOLNEMEX.Core.GatewayClient.Http.Content;
 using SOLNEMEX.Core.GatewayClient.Http.Counter;
 using SOLNEMEX.Core.GatewayClient.Http.DataWall;
@@ -107,6 +108,7 @@ public static class ServiceCollectionExtensions
         services.AddHttpClient<IBreakfastClient, BreakfastClient>(_httpClientName);
         services.AddHttpClient<IChat2DeskClient, Chat2DeskClient>(_httpClientName);
         services.AddHttpClient<IConciergeClient, ConciergeClient>(_httpClientName);
+        services.AddHttpClient<IConnectorChatGptClient, ConnectorChatGptClient>(_httpClientName);
         services.AddHttpClient<IContentClient, ContentClient>(_httpClientName);
         services.AddHttpClient<ICounterClient, CounterClient>(_httpClientName);
         services.AddHttpClient<IDataWallClient, DataWallClient>(_httpClientName);
