@@ -264,11 +264,11 @@ public class Phone : ComponentBase
     {
         try
         {
-            var bookings = await BookingHttpClient.Booking_GetAsync(guestId, null, new[] { BookingStatus.Approved, BookingStatus.Created });
+            var bookings = await BookingHttpClient.Booking_ByGuestIdAsync(guestId, new[] { BookingStatus.CheckIn, BookingStatus.Created });
             if (bookings.Any())
                 return true;
 
-            var settledBookings = await BookingHttpClient.Booking_GetAsync(guestId, null, new[] { BookingStatus.Settled });
+            var settledBookings = await BookingHttpClient.Booking_ByGuestIdAsync(guestId, new[] { BookingStatus.CheckOut });
             if (settledBookings.Any(x => (DateTime.Now - x.To).TotalHours <= 72))
                 return true;
         }

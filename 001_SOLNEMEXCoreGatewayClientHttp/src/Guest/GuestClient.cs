@@ -193,6 +193,8 @@ public class GuestCommentDTO
 
 public class GuestDTO
 {
+    [System.Text.Json.Serialization.JsonPropertyName("id")]
+    public long Id { get; set; }
 }
 
 public class RegistrationFormDTO
