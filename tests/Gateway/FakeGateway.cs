@@ -31,9 +31,10 @@ public sealed class FakeGateway : HttpMessageHandler
             : respond(request));
 
     /// <summary>The services as the program registers them, with this fake as every client's primary handler.</summary>
-    public ServiceCollection Services(Action<IServiceCollection> register)
+    public ServiceCollection Services(Action<IServiceCollection> register) => AddTo(new ServiceCollection(), register);
+
+    public T AddTo<T>(T services, Action<IServiceCollection> register) where T : IServiceCollection
     {
-        var services = new ServiceCollection();
         services.AddSingleton(Configuration);
         register(services);
         services.ConfigureAll<HttpClientFactoryOptions>(options => options.HttpMessageHandlerBuilderActions.Add(builder => builder.PrimaryHandler = this));

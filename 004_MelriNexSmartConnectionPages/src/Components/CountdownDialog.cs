@@ -13,6 +13,7 @@ public class CountdownDialog : ComponentBase, IDisposable
     [Parameter] public EventCallback OnTimerElapsed { get; set; }
 
     private readonly System.Timers.Timer _timer = new() { Interval = 1000, AutoReset = true };
+    private Modal _modal;
     private int _secondsLeft;
     private bool _isOpen;
 
@@ -26,7 +27,7 @@ public class CountdownDialog : ComponentBase, IDisposable
         _secondsLeft = seconds;
         _isOpen = true;
         _timer.Start();
-        StateHasChanged();
+        _modal.Open();
     }
 
     private async Task Tick()
@@ -43,28 +44,25 @@ public class CountdownDialog : ComponentBase, IDisposable
 
         _timer.Stop();
         _isOpen = false;
-        StateHasChanged();
+        _modal.Close();
         await OnTimerElapsed.InvokeAsync();
     }
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        if (!_isOpen)
-            return;
-
-        builder.OpenElement(0, "div");
-        builder.AddAttribute(1, "class", "modal d-block");
-        builder.OpenElement(2, "div");
-        builder.AddAttribute(3, "class", "modal-dialog modal-dialog-centered text-center");
-        builder.OpenElement(4, "h1");
-        builder.AddAttribute(5, "class", "countdown");
-        builder.AddContent(6, _secondsLeft);
-        builder.CloseElement();
-        builder.OpenElement(7, "p");
-        builder.AddContent(8, Text);
-        builder.CloseElement();
-        builder.CloseElement();
-        builder.CloseElement();
+        builder.OpenComponent<Modal>(0);
+        builder.AddAttribute(1, "Body", (RenderFragment)(body =>
+        {
+            body.OpenElement(0, "h1");
+            body.AddAttribute(1, "class", "countdown");
+            body.AddContent(2, _secondsLeft);
+            body.CloseElement();
+            body.OpenElement(3, "p");
+            body.AddContent(4, Text);
+            body.CloseElement();
+        }));
+        builder.AddComponentReferenceCapture(2, value => _modal = (Modal)value);
+        builder.CloseComponent();
     }
 
     public void Dispose() => _timer.Dispose();
