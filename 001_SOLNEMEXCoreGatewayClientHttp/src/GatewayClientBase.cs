@@ -184,8 +184,9 @@ public abstract class GatewayClientBase
     }
 
     /// <summary>
-    /// Formats a query value as NavigationClient does (enums by EnumMember or number, bools in lower
-    /// case, arrays joined with commas), with DateTime as "s" and DateOnly as "yyyy-MM-dd".
+    /// Formats one query value as NavigationClient does (enums by EnumMember or number, bools in lower
+    /// case), with DateTime as "s" and DateOnly as "yyyy-MM-dd". Collections never reach it: AppendQuery
+    /// repeats the parameter per item.
     /// </summary>
     protected string ConvertToString(object? value, CultureInfo cultureInfo)
     {
@@ -209,10 +210,6 @@ public abstract class GatewayClientBase
                 break;
             case bool flag:
                 return Convert.ToString(flag, cultureInfo).ToLowerInvariant();
-            case byte[] bytes:
-                return Convert.ToBase64String(bytes);
-            case Array array:
-                return string.Join(",", array.Cast<object?>().Select(element => element == null ? "" : ConvertToString(element, cultureInfo)));
         }
 
         return Convert.ToString(value, cultureInfo) ?? "";
