@@ -1737,7 +1737,7 @@ public class RegulaReader : RegulaReaderSocketIOService, READERDEMO.RegulaReader
     /// null instead of throwing.
     /// </summary>
     public object CheckReaderResultJSON(int AType, int AIdx, int AOutput = default)
-        => this.CallFunction<object>("CheckReaderResultJSON", AType, AIdx)?.ToString();
+        => this.CallFunction<object>("CheckReaderResultJSON", AType, AIdx, AOutput)?.ToString();
 
     /// <summary>
     /// The remote reply is turned into its string form, so callers receive text rather than the raw

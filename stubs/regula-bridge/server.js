@@ -36,7 +36,8 @@ const functions = {
     return ok(document.images.length);
   },
 
-  CheckReaderResultJSON: (socket, type, index) => {
+  CheckReaderResultJSON: (socket, type, index, output) => {
+    if (output === undefined) return fail('CheckReaderResultJSON takes AType, AIdx and AOutput');
     const result = (readDocument().results[type] || [])[index || 0];
     return result === undefined ? fail(`No result of type ${type} at ${index}`) : ok(JSON.stringify(result));
   },
