@@ -12,7 +12,7 @@ using System.Timers;
 /// Страница с информацией о номере гостя
 /// </summary>
 [Route("/room")]
-public class Room : ComponentBase
+public class Room : ComponentBase, IDisposable
 {
     [Inject] private NavigationManager _navigationManager { get; set; }
     [Inject] private Reception _reception { get; set; }
@@ -157,4 +157,6 @@ public class Room : ComponentBase
         // Navigates only after the session close has completed.
         _navigationManager.NavigateTo("/");
     }
+
+    public void Dispose() => _timer.Dispose();
 }

@@ -14,7 +14,7 @@ using System.Timers;
 namespace MelriNex.SmartConnection.Pages;
 
 [Route("/phone")]
-public class Phone : ComponentBase
+public class Phone : ComponentBase, IDisposable
 {
     [Inject] private ISigurClient SigurHttpClient { get; set; }
     [Inject] private IBookingClient BookingHttpClient { get; set; }
@@ -339,4 +339,6 @@ public class Phone : ComponentBase
 
         NavigationManager.NavigateTo(@"/");
     }
+
+    public void Dispose() => _timer.Dispose();
 }
