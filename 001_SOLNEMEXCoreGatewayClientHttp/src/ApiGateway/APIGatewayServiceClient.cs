@@ -15,7 +15,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
     public partial class GuestDTO 
     {
         [JsonPropertyName("guestId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long GuestId { get; set; }
     
         [JsonPropertyName("isMain")]
@@ -33,7 +33,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
     public partial class ProlongBookingGatewayCommand 
     {
         [JsonPropertyName("bookingId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long BookingId { get; set; }
     
         [JsonPropertyName("to")]
@@ -58,11 +58,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
     public partial class RelocateBookingGatewayCommand 
     {
         [JsonPropertyName("bookingId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long BookingId { get; set; }
     
         [JsonPropertyName("roomId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long RoomId { get; set; }
     
         [JsonPropertyName("forceDecreaseAvailability")]
@@ -74,15 +74,15 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
     public partial class RentCellGatewayCommand 
     {
         [JsonPropertyName("cellId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long CellId { get; set; }
     
         [JsonPropertyName("bookingId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long BookingId { get; set; }
     
         [JsonPropertyName("guestId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long GuestId { get; set; }
     
         [JsonPropertyName("hotelId")]
@@ -98,15 +98,15 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
     public partial class RentCellsGatewayCommand 
     {
         [JsonPropertyName("count")]
-        [System.ComponentModel.DataAnnotations.Range(1, 2147483647)]
+        [System.ComponentModel.DataAnnotations.Range(1, int.MaxValue)]
         public int Count { get; set; }
     
         [JsonPropertyName("bookingId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long BookingId { get; set; }
     
         [JsonPropertyName("guestId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long GuestId { get; set; }
     
         [JsonPropertyName("hotelId")]
@@ -122,11 +122,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
     public partial class UpgradeRoomTypeBookingGatewayCommand 
     {
         [JsonPropertyName("bookingId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long BookingId { get; set; }
 
         [JsonPropertyName("roomTypeId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long RoomTypeId { get; set; }
 
         [JsonPropertyName("useInternalAccountGuestId")]
@@ -138,11 +138,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
     public partial class UpgradeRoomTypeBookingGatewayComplimentaryCommand 
     {
         [JsonPropertyName("bookingId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long BookingId { get; set; }
     
         [JsonPropertyName("roomTypeId")]
-        [System.ComponentModel.DataAnnotations.Range(1d, 9223372036854775807d)]
+        [System.ComponentModel.DataAnnotations.Range(1d, long.MaxValue)]
         public long RoomTypeId { get; set; }
     
     }

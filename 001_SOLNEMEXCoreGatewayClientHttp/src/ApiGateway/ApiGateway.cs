@@ -23,7 +23,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	public class ApplyCouponCommand
 	{
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 		/// <summary>Промокод.</summary>
@@ -32,15 +32,15 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 		public string PromoCode { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long GuestId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("orderId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long OrderId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long HotelId { get; set; }
 	}
 
@@ -50,11 +50,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	public class ApplyInternalAccountBalanceCommand
 	{
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long GuestId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("orderId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long OrderId { get; set; }
 	}
 
@@ -64,11 +64,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	public class CalculateBookingGatewayCommand
 	{
 		[global::System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long RoomTypeId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("rateId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long RateId { get; set; }
 
 		/// <summary>A date without a time-zone in the ISO-8601 calendar system, such as <c>2007-12-03</c>.</summary>
@@ -113,11 +113,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	{
 		/// <summary>Идентификатор размещения.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long GuestId { get; set; }
 	}
 
@@ -128,7 +128,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	{
 		/// <summary>Идентификатор размещения.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestIds")]
@@ -143,7 +143,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	{
 		/// <summary>Идентификатор корзины.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("basketId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BasketId { get; set; }
 
 		/// <summary>Дата оставки.</summary>
@@ -162,17 +162,17 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	{
 		/// <summary>Идентификатор отеля.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long HotelId { get; set; }
 
 		/// <summary>Идентификатор проживания.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 		/// <summary>Идентификатор гостя.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long GuestId { get; set; }
 
 		/// <summary>Дата оставки.</summary>
@@ -190,14 +190,14 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	public class CreateBookingGatewayCommand
 	{
 		[global::System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long RoomTypeId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("roomId")]
 		public long? RoomId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("rateId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long RateId { get; set; }
 
 		/// <summary>A date without a time-zone in the ISO-8601 calendar system, such as <c>2007-12-03</c>.</summary>
@@ -262,12 +262,12 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	{
 		/// <summary>Идентификатор отеля.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long HotelId { get; set; }
 
 		/// <summary>Идентификатор проживания.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
@@ -303,11 +303,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	public class CreateBreakfastGatewayComplimentaryCommand
 	{
 		[global::System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long HotelId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
@@ -338,12 +338,12 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	{
 		/// <summary>Идентификатор проживания.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 		/// <summary>Идентификатор гостя.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long GuestId { get; set; }
 
 		/// <summary>A date without a time-zone in the ISO-8601 calendar system, such as <c>2007-12-03</c>.</summary>
@@ -364,7 +364,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway
 	{
 		/// <summary>Идентификатор размещения.</summary>
 		[global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-		[global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+		[global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 		public long BookingId { get; set; }
 
 

@@ -6,7 +6,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.ApiGateway;
 public partial class ConfirmBreakfastGatewayCommand 
 {
     [System.Text.Json.Serialization.JsonPropertyName("breakfastId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long BreakfastId { get; set; } = default!;
 
     [System.Text.Json.Serialization.JsonPropertyName("menuProductIds")]

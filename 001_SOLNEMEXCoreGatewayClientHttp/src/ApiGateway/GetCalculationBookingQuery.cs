@@ -14,7 +14,7 @@ public partial class GetCalculationBookingQuery
     public System.DateOnly To { get; set; } = default!;
 
     [System.Text.Json.Serialization.JsonPropertyName("occupancyRateId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long OccupancyRateId { get; set; } = default!;
 
     [System.Text.Json.Serialization.JsonPropertyName("channelCode")]

@@ -9,7 +9,7 @@ public partial class AssignBookingRoomCommand
     public long? RoomId { get; set; }
 
     [System.Text.Json.Serialization.JsonPropertyName("id")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long Id { get; set; } = default!;
 
     [System.Text.Json.Serialization.JsonPropertyName("isAssignToRoom")]

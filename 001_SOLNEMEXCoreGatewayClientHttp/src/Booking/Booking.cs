@@ -8,16 +8,16 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
     public partial class CreateBookingCommand 
     {
         /// <summary>
-        /// Range(1, 9.2233720368547758E+18) is given as a double, so the upper bound is
+        /// Range(1, long.MaxValue) takes its bounds as doubles, so the upper bound is
         /// long.MaxValue rounded; the real rule is that the id must be at least 1, and the default
         /// of 0 fails validation.
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RoomTypeId { get; set; }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("rateId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RateId { get; set; }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
         /// value is given it must be at least 1.
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("roomId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long? RoomId { get; set; }
     
         public CreateBookingCommand()
@@ -76,7 +76,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
     public partial class CreateBookingCommentCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BookingId { get; set; }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
     public partial class ProlongBookingCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BookingId { get; set; }
 
         /// <summary>
@@ -139,11 +139,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
     public partial class RelocateBookingCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BookingId { get; set; }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("roomId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RoomId { get; set; }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
     public partial class SetBookingRoomCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BookingId { get; set; }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
     public partial class UpdateBookingCommentCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("bookingCommentId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BookingCommentId { get; set; }
 
         /// <summary>
@@ -203,11 +203,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking
     public partial class UpgradeRoomTypeBookingCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BookingId { get; set; }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RoomTypeId { get; set; }
     
         public UpgradeRoomTypeBookingCommand()

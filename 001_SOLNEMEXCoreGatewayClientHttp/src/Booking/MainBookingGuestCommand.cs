@@ -6,11 +6,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking;
 public partial class MainBookingGuestCommand 
 {
     [System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long BookingId { get; set; } = default!;
 
     [System.Text.Json.Serialization.JsonPropertyName("guestId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long GuestId { get; set; } = default!;
 }
 

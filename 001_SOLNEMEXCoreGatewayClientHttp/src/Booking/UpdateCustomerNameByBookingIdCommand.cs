@@ -6,7 +6,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Booking;
 public partial class UpdateCustomerNameByBookingIdCommand 
 {
     [System.Text.Json.Serialization.JsonPropertyName("id")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long Id { get; set; } = default!;
 
     [System.Text.Json.Serialization.JsonPropertyName("customerName")]

@@ -6,7 +6,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Breakfast
     public class ConfirmBreakfastCommand 
     {
         [System.Text.Json.Serialization.JsonPropertyName("id")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long Id { get; set; } = 0L;
     
         [System.Text.Json.Serialization.JsonPropertyName("menuProductIds")]
@@ -20,7 +20,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Breakfast
     public class MenuProductDTO 
     {
         [System.Text.Json.Serialization.JsonPropertyName("id")]
-        [System.ComponentModel.DataAnnotations.Range(1, 1.7976931348623157E+308)]
+        [System.ComponentModel.DataAnnotations.Range(1, double.MaxValue)]
         public long Id { get; set; } = 0L;
     
         [System.Text.Json.Serialization.JsonPropertyName("productId")]

@@ -6,11 +6,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Employee {
 	public class AddEmployeeToHotelCommand
 	{
 	    [System.Text.Json.Serialization.JsonPropertyName("id")]
-	    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+	    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 	    public long Id { get; set; }
 	
 	    [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-	    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+	    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
 	    public long HotelId { get; set; }
 	}
 }

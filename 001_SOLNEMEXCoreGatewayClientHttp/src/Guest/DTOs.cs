@@ -9,11 +9,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Guest
     public class CreateGuestCommentCommand 
     {
         /// <summary>
-        /// The upper bound is long.MaxValue written as a double, so any positive id passes. An
+        /// The upper bound is long.MaxValue taken as a double, so any positive id passes. An
         /// unset id stays 0 and fails the check.
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long GuestId { get; set; } = default!;
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Guest
     public class UpdateGuestCommentCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("guestCommentId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long GuestCommentId { get; set; } = default!;
 
         [global::System.Text.Json.Serialization.JsonPropertyName("comment")]
@@ -42,7 +42,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Guest
     public class UpdateGuestPhoneNumberCommand 
     {
         [global::System.Text.Json.Serialization.JsonPropertyName("guestId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long GuestId { get; set; } = default!;
 
         /// <summary>

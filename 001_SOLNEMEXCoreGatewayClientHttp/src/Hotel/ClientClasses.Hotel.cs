@@ -6,7 +6,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Hotel
     public class CreateSchedulingSpaceStatusCommand 
     {
         [System.Text.Json.Serialization.JsonPropertyName("spaceId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long SpaceId { get; set; } = 0L;
     
         [System.Text.Json.Serialization.JsonPropertyName("dayOfWeek")]

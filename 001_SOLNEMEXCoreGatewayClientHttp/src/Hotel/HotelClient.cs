@@ -6,7 +6,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Hotel
     public class CreateHotelCommand
     {
         [System.Text.Json.Serialization.JsonPropertyName("clusterId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long ClusterId { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("name")]
@@ -66,7 +66,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Hotel
     public class UpdateHotelAddressCommand
     {
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("utcOffset")]
@@ -94,11 +94,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Hotel
         public string? MetroStation { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("latitude")]
-        [System.ComponentModel.DataAnnotations.Range(0, 1.7976931348623157E+308)]
+        [System.ComponentModel.DataAnnotations.Range(0, double.MaxValue)]
         public decimal Latitude { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("longitude")]
-        [System.ComponentModel.DataAnnotations.Range(0, 1.7976931348623157E+308)]
+        [System.ComponentModel.DataAnnotations.Range(0, double.MaxValue)]
         public decimal Longitude { get; set; }
     
         /// <summary>

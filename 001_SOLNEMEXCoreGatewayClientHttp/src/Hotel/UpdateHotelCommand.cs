@@ -11,11 +11,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Hotel
     public class UpdateHotelCommand
     {
         /// <summary>
-        /// The upper bound is long.MaxValue written as a double, so the effective rule is HotelId
+        /// The upper bound is long.MaxValue taken as a double, so the effective rule is HotelId
         /// of at least 1; the default 0 fails validation.
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.223372036854775807E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("name")]

@@ -9,11 +9,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Hotel
         /// Both ids default to 0 and fail their Range of 1 or more if left unset.
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.223372036854775807E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RoomTypeId { get; set; }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 9.223372036854775807E+18)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("name")]
@@ -34,18 +34,18 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Hotel
         /// counts to each other.
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("maxGuestCount")]
-        [global::System.ComponentModel.DataAnnotations.Range(1, 2147483647)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, int.MaxValue)]
         public int MaxGuestCount { get; set; }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("maxChildrenCount")]
-        [global::System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [global::System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int MaxChildrenCount { get; set; }
 
         /// <summary>
         /// The bound is double.MaxValue, so only negative areas are rejected.
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("area")]
-        [global::System.ComponentModel.DataAnnotations.Range(0D, 1.7976931348623157E+308)]
+        [global::System.ComponentModel.DataAnnotations.Range(0D, double.MaxValue)]
         public decimal Area { get; set; }
     }
 }

@@ -155,7 +155,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Order
     public class UpdateBreakfastDeliverySlotOptionsCommand 
     {
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
     
         [System.Text.Json.Serialization.JsonPropertyName("start")]
@@ -196,7 +196,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Order
     public class UpdateCleaningDeliverySlotOptionsCommand 
     {
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
     
         [System.Text.Json.Serialization.JsonPropertyName("start")]

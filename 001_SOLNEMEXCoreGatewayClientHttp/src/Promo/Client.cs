@@ -19,11 +19,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Promo
     {
 
         [System.Text.Json.Serialization.JsonPropertyName("couponId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long CouponId { get; set; } = default!;
 
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; } = default!;
 
     }
@@ -37,19 +37,19 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Promo
         public string PromoCode { get; set; } = default!;
 
         [System.Text.Json.Serialization.JsonPropertyName("guestId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long GuestId { get; set; } = default!;
 
         [System.Text.Json.Serialization.JsonPropertyName("orderId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long OrderId { get; set; } = default!;
 
         [System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BookingId { get; set; } = default!;
 
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; } = default!;
 
     }
@@ -59,11 +59,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Promo
     {
 
         [System.Text.Json.Serialization.JsonPropertyName("guestId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long GuestId { get; set; } = default!;
 
         [System.Text.Json.Serialization.JsonPropertyName("orderId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long OrderId { get; set; } = default!;
 
     }
@@ -149,11 +149,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Promo
     {
 
         [System.Text.Json.Serialization.JsonPropertyName("couponId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long CouponId { get; set; } = default!;
 
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; } = default!;
 
     }

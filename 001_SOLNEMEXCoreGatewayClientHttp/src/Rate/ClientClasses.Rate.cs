@@ -124,7 +124,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Rate
     public class UpdateChildRatePriceCommand 
     {
         [System.Text.Json.Serialization.JsonPropertyName("rateId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RateId { get; set; } = 0L;
     
         [System.Text.Json.Serialization.JsonPropertyName("priceDifference")]

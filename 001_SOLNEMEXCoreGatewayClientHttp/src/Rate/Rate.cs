@@ -12,11 +12,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Rate
     public class CreateRoomTypeRateCommand
     {
         [System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RoomTypeId { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("rateId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RateId { get; set; }
     
     }
@@ -25,11 +25,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Rate
     public class DeleteRoomTypeRateCommand
     {
         [System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RoomTypeId { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("rateId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RateId { get; set; }
     
     }
@@ -64,7 +64,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Rate
     public class UpdateHotelPricesCommand
     {
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("bookingVat")]
@@ -94,11 +94,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Rate
     public class UpdateRatePriceCommand
     {
         [System.Text.Json.Serialization.JsonPropertyName("roomTypeId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RoomTypeId { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("rateId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RateId { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("from")]
@@ -110,7 +110,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Rate
         public System.DateOnly To { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("price")]
-        [System.ComponentModel.DataAnnotations.Range(0, 1.7976931348623157E+308)]
+        [System.ComponentModel.DataAnnotations.Range(0, double.MaxValue)]
         public decimal Price { get; set; }
     
     }

@@ -7,7 +7,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Shop {
 public class MenuProductDTO 
 {
     [System.Text.Json.Serialization.JsonPropertyName("menuProductId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long MenuProductId { get; set; }
     
     [System.Text.Json.Serialization.JsonPropertyName("price")]
@@ -26,11 +26,11 @@ public class MenuProductDTO
 public class RemoveProductFromBasketCommand 
 {
     [System.Text.Json.Serialization.JsonPropertyName("basketId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long BasketId { get; set; }
     
     [System.Text.Json.Serialization.JsonPropertyName("menuProductId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long MenuProductId { get; set; }
 }
 
@@ -47,7 +47,7 @@ public class SubCategoryDTO
     public long? CategoryId { get; set; }
     
     [System.Text.Json.Serialization.JsonPropertyName("subCategoryId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 1.7976931348623157E+308)]
+    [System.ComponentModel.DataAnnotations.Range(1, double.MaxValue)]
     public long SubCategoryId { get; set; }
     
     [System.Text.Json.Serialization.JsonPropertyName("title")]
@@ -70,7 +70,7 @@ public class SubCategoryDTO
 public class UpdateMenuProductCommand 
 {
     [System.Text.Json.Serialization.JsonPropertyName("menuProductId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long MenuProductId { get; set; }
     
     [System.Text.Json.Serialization.JsonPropertyName("price")]

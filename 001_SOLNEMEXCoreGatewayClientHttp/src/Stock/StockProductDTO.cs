@@ -10,19 +10,19 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Stock {
     {
     
         /// <summary>
-        /// The upper bound 9.2233720368547758E+18 is long.MaxValue as a double, so only values
+        /// The upper bound is long.MaxValue taken as a double, so only values
         /// below 1 are rejected.
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("id")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long Id { get; set; }
     
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
     
         [System.Text.Json.Serialization.JsonPropertyName("productId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long ProductId { get; set; }
     
         /// <summary>

@@ -6,14 +6,14 @@ using System = global::System;
 public class OpenCellCommand
 {
     [System.Text.Json.Serialization.JsonPropertyName("bookingId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long BookingId { get; set; }
     
     [System.Text.Json.Serialization.JsonPropertyName("cellId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long CellId { get; set; }
     
     [System.Text.Json.Serialization.JsonPropertyName("guestId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long GuestId { get; set; }
 }

@@ -7,7 +7,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.TicketAssigner
     public class CreateRuleCommand 
     {
         [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long HotelId { get; set; }
     
         [System.Text.Json.Serialization.JsonPropertyName("ticketTypeId")]

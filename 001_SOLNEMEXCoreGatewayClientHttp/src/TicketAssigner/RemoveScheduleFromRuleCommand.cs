@@ -7,11 +7,11 @@ namespace SOLNEMEX.Core.GatewayClient.Http.TicketAssigner
     public class RemoveScheduleFromRuleCommand 
     {
         [System.Text.Json.Serialization.JsonPropertyName("scheduleId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long ScheduleId { get; set; }
     
         [System.Text.Json.Serialization.JsonPropertyName("ruleId")]
-        [System.ComponentModel.DataAnnotations.Range(1, 9223372036854775807)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long RuleId { get; set; }
     }
 }

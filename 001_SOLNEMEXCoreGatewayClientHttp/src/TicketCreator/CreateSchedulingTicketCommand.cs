@@ -11,7 +11,7 @@ public class CreateSchedulingTicketCommand
     public string Title { get; set; }
 
     [System.Text.Json.Serialization.JsonPropertyName("ticketTypeId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long TicketTypeId { get; set; }
 
     [System.Text.Json.Serialization.JsonPropertyName("period")]
@@ -24,11 +24,11 @@ public class CreateSchedulingTicketCommand
     public DayOfWeek? DayOfWeek { get; set; }
 
     [System.Text.Json.Serialization.JsonPropertyName("hotelId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long? HotelId { get; set; }
 
     [System.Text.Json.Serialization.JsonPropertyName("spaceId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+    [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
     public long? SpaceId { get; set; }
 
     [System.Text.Json.Serialization.JsonPropertyName("time")]
