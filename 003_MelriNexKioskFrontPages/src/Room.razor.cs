@@ -17,7 +17,7 @@ public class Room : ComponentBase, IDisposable
     [Inject] private NavigationManager _navigationManager { get; set; }
     [Inject] private Reception _reception { get; set; }
 
-    (string, string)[] NavStings =
+    (string, string)[] NavStrings =
     [
         ("ПЕРВАЯ ДВЕРЬ ПОСЛЕ SMART CHECK-IN КИОСКА.", "Номер приветствует Вас мерцающей синей подсветкой."),
         ("", ""),

@@ -287,7 +287,7 @@ public class RegulaReaderSocketIOService : IAsyncDisposable
                     {
                         // The acknowledgement is not checked; a rejected setting only shows up in
                         // the error log written by EmitJsonAsync.
-                        var response = await EmitJsonAsync<bool>("SetPropertyValue", cancellationToken, property.propertyName, property.value);
+                        await EmitJsonAsync<bool>("SetPropertyValue", cancellationToken, property.propertyName, property.value);
                     }
                 }
             }

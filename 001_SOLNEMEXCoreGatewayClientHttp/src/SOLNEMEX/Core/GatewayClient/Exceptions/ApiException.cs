@@ -44,5 +44,5 @@ public class ApiException<TResult> : ApiException, IErrorCode
      /// <summary>
      /// Gives null only when Result is null. A body without "code" gives 0.
      /// </summary>
-     public int? ErrorCode => Result as ErrorDTO is not null ? Result.Code : null;
+     public int? ErrorCode => Result is not null ? Result.Code : null;
 }
