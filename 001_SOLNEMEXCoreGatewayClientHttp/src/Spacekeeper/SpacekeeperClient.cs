@@ -601,5 +601,456 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Spacekeeper
             // Ticket_StatusAsync, so the status update cannot be cancelled by the caller.
             return Ticket_StatusAsync(body, System.Threading.CancellationToken.None);
         }
+
+        public SpacekeeperClient(System.Net.Http.HttpClient httpClient)
+            : base(httpClient)
+        {
+        }
+
+        public virtual Task<ChecklistsDTO> Checklist_AllAsync(GetChecklistsQuery request)
+            => Checklist_AllAsync(request, CancellationToken.None);
+
+        public virtual Task<ChecklistsDTO> Checklist_AllAsync(GetChecklistsQuery request, CancellationToken cancellationToken)
+            => SendAsync<ChecklistsDTO>("GET", "spacekeeper-service/api/v1/Checklist/All", null, 200, cancellationToken, ("Request", request));
+
+        public virtual Task<ChecklistDTO> Checklist_ByIdAsync(long id)
+            => Checklist_ByIdAsync(id, CancellationToken.None);
+
+        public virtual Task<ChecklistDTO> Checklist_ByIdAsync(long id, CancellationToken cancellationToken)
+            => SendAsync<ChecklistDTO>("GET", "spacekeeper-service/api/v1/Checklist/ById", null, 200, cancellationToken, ("Id", id));
+
+        public virtual Task<ChecklistDTO> Checklist_CreateAsync(CreateChecklistCommand body)
+            => Checklist_CreateAsync(body, CancellationToken.None);
+
+        public virtual Task<ChecklistDTO> Checklist_CreateAsync(CreateChecklistCommand body, CancellationToken cancellationToken)
+            => SendAsync<ChecklistDTO>("POST", "spacekeeper-service/api/v1/Checklist/Create", body, 201, cancellationToken);
+
+        public virtual Task<ChecklistItemDTO> Checklist_CreateItemAsync(CreateChecklistItemCommand body)
+            => Checklist_CreateItemAsync(body, CancellationToken.None);
+
+        public virtual Task<ChecklistItemDTO> Checklist_CreateItemAsync(CreateChecklistItemCommand body, CancellationToken cancellationToken)
+            => SendAsync<ChecklistItemDTO>("POST", "spacekeeper-service/api/v1/Checklist/CreateItem", body, 201, cancellationToken);
+
+        public virtual Task Checklist_DeleteAsync(DeleteChecklistCommand body)
+            => Checklist_DeleteAsync(body, CancellationToken.None);
+
+        public virtual Task Checklist_DeleteAsync(DeleteChecklistCommand body, CancellationToken cancellationToken)
+            => SendAsync("DELETE", "spacekeeper-service/api/v1/Checklist/Delete", body, 204, cancellationToken);
+
+        public virtual Task Checklist_DeleteItemAsync(DeleteChecklistItemCommand body)
+            => Checklist_DeleteItemAsync(body, CancellationToken.None);
+
+        public virtual Task Checklist_DeleteItemAsync(DeleteChecklistItemCommand body, CancellationToken cancellationToken)
+            => SendAsync("DELETE", "spacekeeper-service/api/v1/Checklist/DeleteItem", body, 204, cancellationToken);
+
+        public virtual Task<ChecklistItemDTO> Checklist_ItemByIdAsync(long id)
+            => Checklist_ItemByIdAsync(id, CancellationToken.None);
+
+        public virtual Task<ChecklistItemDTO> Checklist_ItemByIdAsync(long id, CancellationToken cancellationToken)
+            => SendAsync<ChecklistItemDTO>("GET", "spacekeeper-service/api/v1/Checklist/ItemById", null, 200, cancellationToken, ("Id", id));
+
+        public virtual Task Checklist_UpdateAsync(UpdateChecklistCommand body)
+            => Checklist_UpdateAsync(body, CancellationToken.None);
+
+        public virtual Task Checklist_UpdateAsync(UpdateChecklistCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Checklist/Update", body, 204, cancellationToken);
+
+        public virtual Task Checklist_UpdateItemAsync(UpdateChecklistItemCommand body)
+            => Checklist_UpdateItemAsync(body, CancellationToken.None);
+
+        public virtual Task Checklist_UpdateItemAsync(UpdateChecklistItemCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Checklist/UpdateItem", body, 204, cancellationToken);
+
+        public virtual Task<TicketStatusHistoryDTO> History_TicketStatusHistoryAsync(long ticketId)
+            => History_TicketStatusHistoryAsync(ticketId, CancellationToken.None);
+
+        public virtual Task<TicketStatusHistoryDTO> History_TicketStatusHistoryAsync(long ticketId, CancellationToken cancellationToken)
+            => SendAsync<TicketStatusHistoryDTO>("GET", "spacekeeper-service/api/v1/History/TicketStatusHistory", null, 200, cancellationToken, ("TicketId", ticketId));
+
+        public virtual Task Ticket_AssignAsync(AssignTicketCommand body)
+            => Ticket_AssignAsync(body, CancellationToken.None);
+
+        public virtual Task Ticket_AssignAsync(AssignTicketCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Ticket/Assign", body, 204, cancellationToken);
+
+        public virtual Task Ticket_AssignGroupAsync(AssignTicketsCommand body)
+            => Ticket_AssignGroupAsync(body, CancellationToken.None);
+
+        public virtual Task Ticket_AssignGroupAsync(AssignTicketsCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Ticket/AssignGroup", body, 204, cancellationToken);
+
+        public virtual Task<AvailableTicketStatusesDTO> Ticket_AvailableStatusesByIdAsync(long id)
+            => Ticket_AvailableStatusesByIdAsync(id, CancellationToken.None);
+
+        public virtual Task<AvailableTicketStatusesDTO> Ticket_AvailableStatusesByIdAsync(long id, CancellationToken cancellationToken)
+            => SendAsync<AvailableTicketStatusesDTO>("GET", "spacekeeper-service/api/v1/Ticket/AvailableStatusesById", null, 200, cancellationToken, ("Id", id));
+
+        public virtual Task<TicketsDTO> Ticket_ByFilterAsync(IEnumerable<long> hotelIds, IEnumerable<long> employeeIds, IEnumerable<long> spaceIds, IEnumerable<long> typeIds, IEnumerable<TicketStatus> statuses)
+            => Ticket_ByFilterAsync(hotelIds, employeeIds, spaceIds, typeIds, statuses, CancellationToken.None);
+
+        public virtual Task<TicketsDTO> Ticket_ByFilterAsync(IEnumerable<long> hotelIds, IEnumerable<long> employeeIds, IEnumerable<long> spaceIds, IEnumerable<long> typeIds, IEnumerable<TicketStatus> statuses, CancellationToken cancellationToken)
+            => SendAsync<TicketsDTO>("GET", "spacekeeper-service/api/v1/Ticket/ByFilter", null, 200, cancellationToken, ("HotelIds", hotelIds), ("EmployeeIds", employeeIds), ("SpaceIds", spaceIds), ("TypeIds", typeIds), ("Statuses", statuses));
+
+        public virtual Task<TicketDTO> Ticket_ByIdAsync(long id)
+            => Ticket_ByIdAsync(id, CancellationToken.None);
+
+        public virtual Task<TicketDTO> Ticket_ByIdAsync(long id, CancellationToken cancellationToken)
+            => SendAsync<TicketDTO>("GET", "spacekeeper-service/api/v1/Ticket/ById", null, 200, cancellationToken, ("Id", id));
+
+        public virtual Task<TicketsDTO> Ticket_ByParentAsync(long parenId)
+            => Ticket_ByParentAsync(parenId, CancellationToken.None);
+
+        public virtual Task Ticket_StatusAsync(UpdateTicketStatusCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Ticket/Status", body, 204, cancellationToken);
+
+        public virtual Task Ticket_UpdateAsync(UpdateTicketCommand body)
+            => Ticket_UpdateAsync(body, CancellationToken.None);
+
+        public virtual Task Ticket_UpdateAsync(UpdateTicketCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Ticket/Update", body, 204, cancellationToken);
+
+        public virtual Task Ticket_UpdateNeedCreateInspectionTicketAsync(UpdateNeedCreateInspectionTicketCommand body)
+            => Ticket_UpdateNeedCreateInspectionTicketAsync(body, CancellationToken.None);
+
+        public virtual Task Ticket_UpdateNeedCreateInspectionTicketAsync(UpdateNeedCreateInspectionTicketCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Ticket/UpdateNeedCreateInspectionTicket", body, 204, cancellationToken);
+
+        public virtual Task Ticket_ViewedAsync(ViewedTicketCommand body)
+            => Ticket_ViewedAsync(body, CancellationToken.None);
+
+        public virtual Task Ticket_ViewedAsync(ViewedTicketCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/Ticket/Viewed", body, 204, cancellationToken);
+
+        public virtual Task<TicketAttachmentsDTO> TicketAttachment_ByCommentIdAsync(long ticketCommentId)
+            => TicketAttachment_ByCommentIdAsync(ticketCommentId, CancellationToken.None);
+
+        public virtual Task<TicketAttachmentsDTO> TicketAttachment_ByCommentIdAsync(long ticketCommentId, CancellationToken cancellationToken)
+            => SendAsync<TicketAttachmentsDTO>("GET", "spacekeeper-service/api/v1/TicketAttachment/ByCommentId", null, 200, cancellationToken, ("TicketCommentId", ticketCommentId));
+
+        public virtual Task<TicketAttachmentDTO> TicketAttachment_ByIdAsync(long id)
+            => TicketAttachment_ByIdAsync(id, CancellationToken.None);
+
+        public virtual Task<TicketAttachmentDTO> TicketAttachment_ByIdAsync(long id, CancellationToken cancellationToken)
+            => SendAsync<TicketAttachmentDTO>("GET", "spacekeeper-service/api/v1/TicketAttachment/ById", null, 200, cancellationToken, ("Id", id));
+
+        public virtual Task<TicketAttachmentsDTO> TicketAttachment_ByTicketIdAsync(long ticketId)
+            => TicketAttachment_ByTicketIdAsync(ticketId, CancellationToken.None);
+
+        public virtual Task<TicketAttachmentsDTO> TicketAttachment_ByTicketIdAsync(long ticketId, CancellationToken cancellationToken)
+            => SendAsync<TicketAttachmentsDTO>("GET", "spacekeeper-service/api/v1/TicketAttachment/ByTicketId", null, 200, cancellationToken, ("TicketId", ticketId));
+
+        public virtual Task<TicketAttachmentDTO> TicketAttachment_CreateAsync(CreateTicketAttachmentCommand body)
+            => TicketAttachment_CreateAsync(body, CancellationToken.None);
+
+        public virtual Task<TicketAttachmentDTO> TicketAttachment_CreateAsync(CreateTicketAttachmentCommand body, CancellationToken cancellationToken)
+            => SendAsync<TicketAttachmentDTO>("POST", "spacekeeper-service/api/v1/TicketAttachment/Create", body, 201, cancellationToken);
+
+        public virtual Task TicketAttachment_DeleteAsync(DeleteTicketAttachmentCommand body)
+            => TicketAttachment_DeleteAsync(body, CancellationToken.None);
+
+        public virtual Task TicketAttachment_DeleteAsync(DeleteTicketAttachmentCommand body, CancellationToken cancellationToken)
+            => SendAsync("DELETE", "spacekeeper-service/api/v1/TicketAttachment/Delete", body, 204, cancellationToken);
+
+        public virtual Task TicketChecklist_AddAsync(AddTicketChecklistCommand body)
+            => TicketChecklist_AddAsync(body, CancellationToken.None);
+
+        public virtual Task TicketChecklist_AddAsync(AddTicketChecklistCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/TicketChecklist/Add", body, 204, cancellationToken);
+
+        public virtual Task<TicketChecklistsDTO> TicketChecklist_ByTicketIdAsync(long ticketId)
+            => TicketChecklist_ByTicketIdAsync(ticketId, CancellationToken.None);
+
+        public virtual Task<TicketChecklistsDTO> TicketChecklist_ByTicketIdAsync(long ticketId, CancellationToken cancellationToken)
+            => SendAsync<TicketChecklistsDTO>("GET", "spacekeeper-service/api/v1/TicketChecklist/ByTicketId", null, 200, cancellationToken, ("TicketId", ticketId));
+
+        public virtual Task TicketChecklist_RemoveAsync(RemoveTicketChecklistCommand body)
+            => TicketChecklist_RemoveAsync(body, CancellationToken.None);
+
+        public virtual Task TicketChecklist_RemoveAsync(RemoveTicketChecklistCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/TicketChecklist/Remove", body, 204, cancellationToken);
+
+        public virtual Task TicketChecklist_SwitchAsync(SwitchTicketChecklistItemCommand body)
+            => TicketChecklist_SwitchAsync(body, CancellationToken.None);
+
+        public virtual Task TicketChecklist_SwitchAsync(SwitchTicketChecklistItemCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/TicketChecklist/Switch", body, 204, cancellationToken);
+
+        public virtual Task<TicketCommentDTO> TicketComment_ByIdAsync(long id)
+            => TicketComment_ByIdAsync(id, CancellationToken.None);
+
+        public virtual Task<TicketCommentDTO> TicketComment_ByIdAsync(long id, CancellationToken cancellationToken)
+            => SendAsync<TicketCommentDTO>("GET", "spacekeeper-service/api/v1/TicketComment/ById", null, 200, cancellationToken, ("Id", id));
+
+        public virtual Task<TicketCommentsDTO> TicketComment_ByTicketIdAsync(long ticketId)
+            => TicketComment_ByTicketIdAsync(ticketId, CancellationToken.None);
+
+        public virtual Task<TicketCommentsDTO> TicketComment_ByTicketIdAsync(long ticketId, CancellationToken cancellationToken)
+            => SendAsync<TicketCommentsDTO>("GET", "spacekeeper-service/api/v1/TicketComment/ByTicketId", null, 200, cancellationToken, ("TicketId", ticketId));
+
+        public virtual Task<TicketCommentDTO> TicketComment_CreateAsync(CreateTicketCommentCommand body)
+            => TicketComment_CreateAsync(body, CancellationToken.None);
+
+        public virtual Task<TicketCommentDTO> TicketComment_CreateAsync(CreateTicketCommentCommand body, CancellationToken cancellationToken)
+            => SendAsync<TicketCommentDTO>("POST", "spacekeeper-service/api/v1/TicketComment/Create", body, 201, cancellationToken);
+
+        public virtual Task TicketComment_DeleteAsync(DeleteTicketCommentCommand body)
+            => TicketComment_DeleteAsync(body, CancellationToken.None);
+
+        public virtual Task TicketComment_DeleteAsync(DeleteTicketCommentCommand body, CancellationToken cancellationToken)
+            => SendAsync("DELETE", "spacekeeper-service/api/v1/TicketComment/Delete", body, 204, cancellationToken);
+
+        public virtual Task TicketComment_UpdateAsync(UpdateTicketCommentCommand body)
+            => TicketComment_UpdateAsync(body, CancellationToken.None);
+
+        public virtual Task TicketComment_UpdateAsync(UpdateTicketCommentCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/TicketComment/Update", body, 204, cancellationToken);
+
+        public virtual Task<TicketTypesDTO> TicketType_ByFilterAsync(IEnumerable<long> groupIds)
+            => TicketType_ByFilterAsync(groupIds, CancellationToken.None);
+
+        public virtual Task<TicketTypesDTO> TicketType_ByFilterAsync(IEnumerable<long> groupIds, CancellationToken cancellationToken)
+            => SendAsync<TicketTypesDTO>("GET", "spacekeeper-service/api/v1/TicketType/ByFilter", null, 200, cancellationToken, ("GroupIds", groupIds));
+
+        public virtual Task<TicketTypesDTO> TicketType_ByGroupIdAsync(long groupId)
+            => TicketType_ByGroupIdAsync(groupId, CancellationToken.None);
+
+        public virtual Task<TicketTypesDTO> TicketType_ByGroupIdAsync(long groupId, CancellationToken cancellationToken)
+            => SendAsync<TicketTypesDTO>("GET", "spacekeeper-service/api/v1/TicketType/ByGroupId", null, 200, cancellationToken, ("GroupId", groupId));
+
+        public virtual Task<TicketTypeDTO> TicketType_ByIdAsync(long id)
+            => TicketType_ByIdAsync(id, CancellationToken.None);
+
+        public virtual Task TicketType_UpdateAsync(UpdateTicketTypeCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/TicketType/Update", body, 204, cancellationToken);
+
+        public virtual Task<TicketTypeGroupsDTO> TicketTypeGroup_ByFilterAsync(IEnumerable<long> positionIds)
+            => TicketTypeGroup_ByFilterAsync(positionIds, CancellationToken.None);
+
+        public virtual Task<TicketTypeGroupsDTO> TicketTypeGroup_ByFilterAsync(IEnumerable<long> positionIds, CancellationToken cancellationToken)
+            => SendAsync<TicketTypeGroupsDTO>("GET", "spacekeeper-service/api/v1/TicketTypeGroup/ByFilter", null, 200, cancellationToken, ("PositionIds", positionIds));
+
+        public virtual Task<TicketTypeGroupDTO> TicketTypeGroup_ByIdAsync(long id)
+            => TicketTypeGroup_ByIdAsync(id, CancellationToken.None);
+
+        public virtual Task<TicketTypeGroupDTO> TicketTypeGroup_ByIdAsync(long id, CancellationToken cancellationToken)
+            => SendAsync<TicketTypeGroupDTO>("GET", "spacekeeper-service/api/v1/TicketTypeGroup/ById", null, 200, cancellationToken, ("Id", id));
+
+        public virtual Task<TicketTypeGroupDTO> TicketTypeGroup_CreateAsync(CreateTicketTypeGroupCommand body)
+            => TicketTypeGroup_CreateAsync(body, CancellationToken.None);
+
+        public virtual Task<TicketTypeGroupDTO> TicketTypeGroup_CreateAsync(CreateTicketTypeGroupCommand body, CancellationToken cancellationToken)
+            => SendAsync<TicketTypeGroupDTO>("POST", "spacekeeper-service/api/v1/TicketTypeGroup/Create", body, 201, cancellationToken);
+
+        public virtual Task TicketTypeGroup_DeleteAsync(DeleteTicketTypeGroupCommand body)
+            => TicketTypeGroup_DeleteAsync(body, CancellationToken.None);
+
+        public virtual Task TicketTypeGroup_DeleteAsync(DeleteTicketTypeGroupCommand body, CancellationToken cancellationToken)
+            => SendAsync("DELETE", "spacekeeper-service/api/v1/TicketTypeGroup/Delete", body, 204, cancellationToken);
+
+        public virtual Task TicketTypeGroup_UpdateAsync(UpdateTicketTypeGroupCommand body)
+            => TicketTypeGroup_UpdateAsync(body, CancellationToken.None);
+
+        public virtual Task TicketTypeGroup_UpdateAsync(UpdateTicketTypeGroupCommand body, CancellationToken cancellationToken)
+            => SendAsync("PUT", "spacekeeper-service/api/v1/TicketTypeGroup/Update", body, 204, cancellationToken);
+    }
+
+    public class AddTicketChecklistCommand
+    {
+    }
+
+    public class AssignTicketCommand
+    {
+    }
+
+    public class AssignTicketsCommand
+    {
+    }
+
+    public class AvailableTicketStatusesDTO
+    {
+    }
+
+    public class ChecklistDTO
+    {
+    }
+
+    public class ChecklistItemDTO
+    {
+    }
+
+    public class ChecklistsDTO
+    {
+    }
+
+    public class CreateChecklistCommand
+    {
+    }
+
+    public class CreateChecklistItemCommand
+    {
+    }
+
+    public class CreateTicketAttachmentCommand
+    {
+    }
+
+    public class CreateTicketCommand
+    {
+    }
+
+    public class CreateTicketCommentCommand
+    {
+    }
+
+    public class CreateTicketTypeCommand
+    {
+    }
+
+    public class CreateTicketTypeGroupCommand
+    {
+    }
+
+    public class DeleteChecklistCommand
+    {
+    }
+
+    public class DeleteChecklistItemCommand
+    {
+    }
+
+    public class DeleteTicketAttachmentCommand
+    {
+    }
+
+    public class DeleteTicketCommand
+    {
+    }
+
+    public class DeleteTicketCommentCommand
+    {
+    }
+
+    public class DeleteTicketTypeCommand
+    {
+    }
+
+    public class DeleteTicketTypeGroupCommand
+    {
+    }
+
+    public class GetChecklistsQuery
+    {
+    }
+
+    public class LinkTicketCommand
+    {
+    }
+
+    public class LinkTicketTypeCommand
+    {
+    }
+
+    public class RemoveTicketChecklistCommand
+    {
+    }
+
+    public class SetSpaceTicketTypeEstimateCommand
+    {
+    }
+
+    public class SetTicketPriorityCommand
+    {
+    }
+
+    public class SwitchTicketChecklistItemCommand
+    {
+    }
+
+    public class TicketAttachmentDTO
+    {
+    }
+
+    public class TicketAttachmentsDTO
+    {
+    }
+
+    public class TicketChecklistsDTO
+    {
+    }
+
+    public class TicketCommentDTO
+    {
+    }
+
+    public class TicketCommentsDTO
+    {
+    }
+
+    public class TicketDTO
+    {
+    }
+
+    public enum TicketStatus
+    {
+    }
+
+    public class TicketStatusHistoryDTO
+    {
+    }
+
+    public class TicketTypeDTO
+    {
+    }
+
+    public class TicketTypeGroupDTO
+    {
+    }
+
+    public class TicketTypeGroupsDTO
+    {
+    }
+
+    public class TicketTypesDTO
+    {
+    }
+
+    public class TicketsDTO
+    {
+    }
+
+    public class UpdateChecklistCommand
+    {
+    }
+
+    public class UpdateChecklistItemCommand
+    {
+    }
+
+    public class UpdateNeedCreateInspectionTicketCommand
+    {
+    }
+
+    public class UpdateTicketCommand
+    {
+    }
+
+    public class UpdateTicketCommentCommand
+    {
+    }
+
+    public class UpdateTicketStatusCommand
+    {
+    }
+
+    public class UpdateTicketTypeCommand
+    {
+    }
+
+    public class UpdateTicketTypeGroupCommand
+    {
+    }
+
+    public class ViewedTicketCommand
+    {
     }
 }
