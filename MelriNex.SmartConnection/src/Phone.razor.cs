@@ -162,7 +162,7 @@ public class Phone : ComponentBase, IDisposable
     
     protected override void OnInitialized()
     {
-        _timer.Elapsed += new ElapsedEventHandler(_timer_Elapsed);
+        _timer.Elapsed += _timer_Elapsed;
         _timer.Interval = TimeSpan.FromSeconds(1).TotalMilliseconds;
         _timer.AutoReset = true;
         _timer.Start();
@@ -205,7 +205,7 @@ public class Phone : ComponentBase, IDisposable
     private bool HideSearchBtn()
     {
         var pattern = @"(\d{1})(\d{3})(\d{3})(\d{2})(\d)";
-        return phoneNumber.Length == 12 && Regex.IsMatch(phoneNumber, pattern) ? false : true;
+        return !(phoneNumber.Length == 12 && Regex.IsMatch(phoneNumber, pattern));
     }
 
     private async void OnSearchBtnClick()

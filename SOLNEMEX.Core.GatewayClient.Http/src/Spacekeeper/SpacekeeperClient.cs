@@ -43,7 +43,7 @@ namespace SOLNEMEX.Core.GatewayClient.Http.Spacekeeper
                     // body on the open connection. That is why the response must be disposed in
                     // the finally block below, whichever branch exits, including every throw.
                     var response_ = await httpClient.SendAsync(request, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
-                    // Nothing in the shown code sets this flag to false, so the response is
+                    // Nothing sets this flag to false, so the response is
                     // disposed on every path. A caller never receives the live response or its
                     // stream.
                     var disposeResponse_ = true;
